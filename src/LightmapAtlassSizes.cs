@@ -6,6 +6,7 @@ using UnityEditor;
 /// </summary>
 public class AtlasSize_512 : EditorWindow
 {
+    [MenuItem("Atlas Size/512")]
     static void Init()
     {
         // Width and height are set together so the atlas limit stays square; setting only one
@@ -17,6 +18,7 @@ public class AtlasSize_512 : EditorWindow
 
 public class AtlasSize_1K : EditorWindow
 {
+    [MenuItem("Atlas Size/1K")]
     static void Init()
     {
         LightmapEditorSettings.maxAtlasWidth = 1024;
@@ -26,6 +28,7 @@ public class AtlasSize_1K : EditorWindow
 
 public class AtlasSize_2K : EditorWindow
 {
+    [MenuItem("Atlas Size/2K")]
     static void Init()
     {
         LightmapEditorSettings.maxAtlasWidth = 2048;
@@ -35,6 +38,7 @@ public class AtlasSize_2K : EditorWindow
 
 public class AtlasSize_4K : EditorWindow
 {
+    [MenuItem("Atlas Size/4K")]
     static void Init()
     {
         LightmapEditorSettings.maxAtlasWidth = 4096;
